@@ -1,0 +1,60 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace sydoky
+{
+    /// <summary>
+    /// The main window: the 9x9 board and the атака and exit buttons.
+    /// </summary>
+    public partial class Form1 : Form
+    {
+        /// <summary>
+        /// The board's cells, row by row, in the order of FormLevel's karta.
+        /// </summary>
+        private Button[] kletki = new Button[81];
+
+        public Form1()
+        {
+            this.InitializeComponent();
+            for (int i = 0; i < 81; i++)
+            {
+                Button kletka = new Button();
+                kletka.Name = "kletka_" + i;
+                kletka.Dock = DockStyle.Fill;
+                kletka.Margin = new Padding(1);
+                kletka.Font = new Font("Microsoft Sans Serif", 20F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(204)));
+                // Neighbouring 3x3 boxes get different colours.
+                kletka.BackColor = (i / 27 + i % 9 / 3) % 2 == 0 ? Color.White : Color.LightGray;
+                kletka.UseVisualStyleBackColor = false;
+                this.kletki[i] = kletka;
+                this.Panel_pole.Controls.Add(kletka, i % 9, i / 9);
+            }
+        }
+
+        private void knopka_ataka_MouseEnter(object sender, EventArgs e)
+        {
+            knopka_ataka.BackgroundImage = Properties.Resources.кнопка_атака_наведено;
+        }
+
+        private void knopka_ataka_MouseLeave(object sender, EventArgs e)
+        {
+            knopka_ataka.BackgroundImage = Properties.Resources.кнопка_атака_не_наведено;
+        }
+
+        private void knopka_exit_MouseEnter(object sender, EventArgs e)
+        {
+            knopka_exit.BackgroundImage = Properties.Resources.кнопка_exit_наведено;
+        }
+
+        private void knopka_exit_MouseLeave(object sender, EventArgs e)
+        {
+            knopka_exit.BackgroundImage = Properties.Resources.кнопка_exit_не_наведено;
+        }
+
+        private void knopka_exit_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+    }
+}
