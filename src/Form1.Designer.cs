@@ -73,6 +73,7 @@ namespace sydoky
             this.knopka_ataka.TabIndex = 0;
             this.knopka_ataka.Text = "Атака";
             this.knopka_ataka.UseVisualStyleBackColor = false;
+            this.knopka_ataka.Click += new System.EventHandler(this.knopka_ataka_Click);
             this.knopka_ataka.MouseEnter += new System.EventHandler(this.knopka_ataka_MouseEnter);
             this.knopka_ataka.MouseLeave += new System.EventHandler(this.knopka_ataka_MouseLeave);
             // 

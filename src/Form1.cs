@@ -13,6 +13,10 @@ namespace sydoky
         /// The board's cells, row by row, in the order of FormLevel's karta.
         /// </summary>
         private Button[] kletki = new Button[81];
+        /// <summary>
+        /// True for a digit given by the chosen grid: the player cannot change it.
+        /// </summary>
+        private bool[] zadano = new bool[81];
 
         public Form1()
         {
@@ -29,6 +33,21 @@ namespace sydoky
                 kletka.UseVisualStyleBackColor = false;
                 this.kletki[i] = kletka;
                 this.Panel_pole.Controls.Add(kletka, i % 9, i / 9);
+            }
+        }
+
+        private void knopka_ataka_Click(object sender, EventArgs e)
+        {
+            using (FormLevel f = new FormLevel(this.Width, this.Height))
+            {
+                f.ShowDialog();
+                if (f.karta == null) return;
+                for (int i = 0; i < 81; i++)
+                {
+                    zadano[i] = f.karta[i] != '0';
+                    kletki[i].Text = zadano[i] ? f.karta[i].ToString() : "";
+                    kletki[i].ForeColor = zadano[i] ? Color.Black : Color.Blue;
+                }
             }
         }
 

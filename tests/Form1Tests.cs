@@ -14,6 +14,34 @@ namespace sydoky.Tests
             return (T)forma.Controls.Find(imja, true)[0];
         }
 
+        /// <summary>
+        /// Queues dejstvie for the dialog of type T that the click is about to open, clicks
+        /// knopka, and tells whether such a dialog was open.
+        /// </summary>
+        static bool Dialog<T>(Form1 f, Button knopka, Action<T> dejstvie) where T : Form
+        {
+            bool otkryt = false;
+            f.BeginInvoke(new MethodInvoker(delegate
+            {
+                foreach (Form d in Application.OpenForms)
+                    if (d is T) { otkryt = true; dejstvie((T)d); return; }
+            }));
+            knopka.PerformClick();
+            Application.DoEvents();
+            return otkryt;
+        }
+
+        static string Pole(Form1 f)
+        {
+            string s = "";
+            for (int i = 0; i < 81; i++)
+            {
+                string t = Najti<Button>(f, "kletka_" + i).Text;
+                s += t == "" ? "0" : t;
+            }
+            return s;
+        }
+
         static Form1 Otkryt()
         {
             Form1 f = new Form1();
@@ -43,6 +71,37 @@ namespace sydoky.Tests
                 typeof(Control).GetMethod("OnMouseLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(knopka, new object[] { EventArgs.Empty });
                 Assert.Equal(prostoj, ((Bitmap)knopka.BackgroundImage).GetPixel(0, 0));
             }
+            f.Close();
+        }
+
+        [Fact]
+        public void Ataka_puts_the_chosen_grid_on_the_board_and_a_closed_picker_keeps_it()
+        {
+            Form1 f = Otkryt();
+            Button ataka = Najti<Button>(f, "knopka_ataka");
+            Assert.True(Dialog<FormLevel>(f, ataka, delegate (FormLevel l)
+            {
+                Najti<TrackBar>(l, "trackBar_p").Value = 3;
+                Najti<Button>(l, "button1").PerformClick();
+            }));
+            string prostoj_3 = "602300800070500102090807030005074600430000019009610200020109040108002060004005301";
+            Assert.Equal(prostoj_3, Pole(f));
+            Assert.True(Dialog<FormLevel>(f, ataka, delegate (FormLevel l) { l.Close(); }));
+            Assert.Equal(prostoj_3, Pole(f));
+            f.Close();
+        }
+
+        [Fact]
+        public void The_tier_moved_last_gives_the_grid()
+        {
+            Form1 f = Otkryt();
+            Dialog<FormLevel>(f, Najti<Button>(f, "knopka_ataka"), delegate (FormLevel l)
+            {
+                Najti<TrackBar>(l, "trackBar_e").Value = 2;
+                Najti<TrackBar>(l, "trackBar_s").Value = 7;
+                Najti<Button>(l, "button1").PerformClick();
+            });
+            Assert.Equal("054091600020006007000780000007000230000908000063000100000075000100800070009340560", Pole(f));
             f.Close();
         }
     }
