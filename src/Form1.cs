@@ -31,6 +31,8 @@ namespace sydoky
                 // Neighbouring 3x3 boxes get different colours.
                 kletka.BackColor = (i / 27 + i % 9 / 3) % 2 == 0 ? Color.White : Color.LightGray;
                 kletka.UseVisualStyleBackColor = false;
+                kletka.Tag = i;
+                kletka.Click += new EventHandler(this.kletka_Click);
                 this.kletki[i] = kletka;
                 this.Panel_pole.Controls.Add(kletka, i % 9, i / 9);
             }
@@ -48,6 +50,20 @@ namespace sydoky
                     kletki[i].Text = zadano[i] ? f.karta[i].ToString() : "";
                     kletki[i].ForeColor = zadano[i] ? Color.Black : Color.Blue;
                 }
+            }
+        }
+
+        private void kletka_Click(object sender, EventArgs e)
+        {
+            Button kletka = (Button)sender;
+            if (zadano[(int)kletka.Tag]) return;
+            // FormVstavit puts its corner at (x_f / x, y_f / y): these divisors put it at the
+            // cell's lower right corner, which is never at 0.
+            Point ugol = kletka.PointToScreen(new Point(kletka.Width, kletka.Height));
+            using (FormVstavit f = new FormVstavit(this.Width, this.Height, (double)this.Width / ugol.X, (double)this.Height / ugol.Y))
+            {
+                f.ShowDialog();
+                if (f.c != null && f.c != "-1") kletka.Text = f.c;
             }
         }
 

@@ -31,6 +31,11 @@ namespace sydoky.Tests
             return otkryt;
         }
 
+        static void Klik(Control c)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
+        }
+
         static string Pole(Form1 f)
         {
             string s = "";
@@ -102,6 +107,34 @@ namespace sydoky.Tests
                 Najti<Button>(l, "button1").PerformClick();
             });
             Assert.Equal("054091600020006007000780000007000230000908000063000100000075000100800070009340560", Pole(f));
+            f.Close();
+        }
+
+        [Fact]
+        public void A_cell_takes_a_digit_is_cleared_by_0_and_kept_by_cancel_and_a_given_digit_opens_no_picker()
+        {
+            Form1 f = Otkryt();
+            // Решиться! straight away: Легкий 1, whose first cell is empty and third is 9.
+            Dialog<FormLevel>(f, Najti<Button>(f, "knopka_ataka"), delegate (FormLevel l) { Najti<Button>(l, "button1").PerformClick(); });
+            Button kletka = Najti<Button>(f, "kletka_0");
+            Point ugol = kletka.PointToScreen(new Point(kletka.Width, kletka.Height));
+            Point mesto = Point.Empty;
+            Assert.True(Dialog<FormVstavit>(f, kletka, delegate (FormVstavit v)
+            {
+                mesto = v.Location;
+                Klik(Najti<Label>(v, "label_5"));
+            }));
+            Assert.True(Math.Abs(mesto.X - ugol.X) <= 1 && Math.Abs(mesto.Y - ugol.Y) <= 1);
+            Assert.Equal("5", kletka.Text);
+            Dialog<FormVstavit>(f, kletka, delegate (FormVstavit v) { Klik(Najti<Label>(v, "label_esc")); });
+            Assert.Equal("5", kletka.Text);
+            Dialog<FormVstavit>(f, kletka, delegate (FormVstavit v) { v.Close(); });
+            Assert.Equal("5", kletka.Text);
+            Dialog<FormVstavit>(f, kletka, delegate (FormVstavit v) { Klik(Najti<Label>(v, "label_0")); });
+            Assert.Equal("", kletka.Text);
+            Button dano = Najti<Button>(f, "kletka_2");
+            Assert.False(Dialog<FormVstavit>(f, dano, delegate (FormVstavit v) { v.Close(); }));
+            Assert.Equal("9", dano.Text);
             f.Close();
         }
     }
