@@ -15,10 +15,12 @@ namespace sydoky
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             this.Panel_pole = new System.Windows.Forms.TableLayoutPanel();
             this.Panel_knopki = new System.Windows.Forms.Panel();
             this.knopka_ataka = new System.Windows.Forms.Button();
             this.knopka_exit = new System.Windows.Forms.Button();
+            this.timer_kod = new System.Windows.Forms.Timer(this.components);
             this.Panel_knopki.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -93,6 +95,12 @@ namespace sydoky
             this.knopka_exit.MouseEnter += new System.EventHandler(this.knopka_exit_MouseEnter);
             this.knopka_exit.MouseLeave += new System.EventHandler(this.knopka_exit_MouseLeave);
             // 
+            // timer_kod
+            // 
+            this.timer_kod.Enabled = true;
+            this.timer_kod.Interval = 60000;
+            this.timer_kod.Tick += new System.EventHandler(this.timer_kod_Tick);
+            // 
             // Form1
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -112,5 +120,6 @@ namespace sydoky
         private System.Windows.Forms.Panel Panel_knopki;
         private System.Windows.Forms.Button knopka_ataka;
         private System.Windows.Forms.Button knopka_exit;
+        private System.Windows.Forms.Timer timer_kod;
     }
 }

@@ -1,5 +1,7 @@
 using System;
 using System.Drawing;
+using System.Security.Cryptography;
+using System.Text;
 using System.Windows.Forms;
 
 namespace sydoky
@@ -17,6 +19,11 @@ namespace sydoky
         /// True for a digit given by the chosen grid: the player cannot change it.
         /// </summary>
         private bool[] zadano = new bool[81];
+        /// <summary>
+        /// SHA-256 (hex) of the author's code that stops FormKod. The code itself is not in the
+        /// project.
+        /// </summary>
+        private const string kod_hash = "f813d583604598581bf671c59c0b360e19057c5e7a7ec60c3a8a37a7481e062e";
 
         public Form1()
         {
@@ -65,6 +72,18 @@ namespace sydoky
                 f.ShowDialog();
                 if (f.c != null && f.c != "-1") kletka.Text = f.c;
             }
+        }
+
+        private void timer_kod_Tick(object sender, EventArgs e)
+        {
+            // Stopped while the notice is open, so that a second one does not open over it.
+            this.timer_kod.Stop();
+            using (FormKod f = new FormKod())
+            {
+                f.ShowDialog();
+                if (f.kod_t != null && BitConverter.ToString(SHA256.Create().ComputeHash(Encoding.UTF8.GetBytes(f.kod_t))).Replace("-", "").ToLower() == kod_hash) return;
+            }
+            this.timer_kod.Start();
         }
 
         private void knopka_ataka_MouseEnter(object sender, EventArgs e)

@@ -137,5 +137,36 @@ namespace sydoky.Tests
             Assert.Equal("9", dano.Text);
             f.Close();
         }
+
+        [Fact]
+        public void The_notice_comes_back_after_a_wrong_code_and_after_its_close_box()
+        {
+            Form1 f = Otkryt();
+            MethodInfo tick = typeof(Form1).GetMethod("timer_kod_Tick", BindingFlags.Instance | BindingFlags.NonPublic);
+            Timer timer = (Timer)typeof(Form1).GetField("timer_kod", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+            Assert.True(timer.Enabled);
+            foreach (string kod in new string[] { "12345", null })
+            {
+                bool otkryt = false;
+                f.BeginInvoke(new MethodInvoker(delegate
+                {
+                    foreach (Form d in Application.OpenForms)
+                        if (d is FormKod)
+                        {
+                            otkryt = true;
+                            if (kod == null) d.Close();
+                            else
+                            {
+                                Najti<TextBox>(d, "tb").Text = kod;
+                                Najti<Button>(d, "b_kod").PerformClick();
+                            }
+                        }
+                }));
+                tick.Invoke(f, new object[] { timer, EventArgs.Empty });
+                Assert.True(otkryt);
+                Assert.True(timer.Enabled);
+            }
+            f.Close();
+        }
     }
 }
