@@ -15,20 +15,20 @@ namespace sydoky.Tests
         }
 
         /// <summary>
-        /// Queues dejstvie for the dialog of type T that the click is about to open, clicks
-        /// knopka, and tells whether such a dialog was open.
+        /// Queues dejstvie for the dialog of type T that otkryt is about to open, runs otkryt, and
+        /// tells whether such a dialog was open.
         /// </summary>
-        static bool Dialog<T>(Form1 f, Button knopka, Action<T> dejstvie) where T : Form
+        static bool Dialog<T>(Form1 f, Action otkryt, Action<T> dejstvie) where T : Form
         {
-            bool otkryt = false;
+            bool otkryt_bylo = false;
             f.BeginInvoke(new MethodInvoker(delegate
             {
                 foreach (Form d in Application.OpenForms)
-                    if (d is T) { otkryt = true; dejstvie((T)d); return; }
+                    if (d is T) { otkryt_bylo = true; dejstvie((T)d); return; }
             }));
-            knopka.PerformClick();
+            otkryt();
             Application.DoEvents();
-            return otkryt;
+            return otkryt_bylo;
         }
 
         static void Klik(Control c)
@@ -84,14 +84,14 @@ namespace sydoky.Tests
         {
             Form1 f = Otkryt();
             Button ataka = Najti<Button>(f, "knopka_ataka");
-            Assert.True(Dialog<FormLevel>(f, ataka, delegate (FormLevel l)
+            Assert.True(Dialog<FormLevel>(f, ataka.PerformClick, delegate (FormLevel l)
             {
                 Najti<TrackBar>(l, "trackBar_p").Value = 3;
                 Najti<Button>(l, "button1").PerformClick();
             }));
             string prostoj_3 = "602300800070500102090807030005074600430000019009610200020109040108002060004005301";
             Assert.Equal(prostoj_3, Pole(f));
-            Assert.True(Dialog<FormLevel>(f, ataka, delegate (FormLevel l) { l.Close(); }));
+            Assert.True(Dialog<FormLevel>(f, ataka.PerformClick, delegate (FormLevel l) { l.Close(); }));
             Assert.Equal(prostoj_3, Pole(f));
             f.Close();
         }
@@ -100,7 +100,7 @@ namespace sydoky.Tests
         public void The_tier_moved_last_gives_the_grid()
         {
             Form1 f = Otkryt();
-            Dialog<FormLevel>(f, Najti<Button>(f, "knopka_ataka"), delegate (FormLevel l)
+            Dialog<FormLevel>(f, Najti<Button>(f, "knopka_ataka").PerformClick, delegate (FormLevel l)
             {
                 Najti<TrackBar>(l, "trackBar_e").Value = 2;
                 Najti<TrackBar>(l, "trackBar_s").Value = 7;
@@ -115,25 +115,25 @@ namespace sydoky.Tests
         {
             Form1 f = Otkryt();
             // Решиться! straight away: Легкий 1, whose first cell is empty and third is 9.
-            Dialog<FormLevel>(f, Najti<Button>(f, "knopka_ataka"), delegate (FormLevel l) { Najti<Button>(l, "button1").PerformClick(); });
+            Dialog<FormLevel>(f, Najti<Button>(f, "knopka_ataka").PerformClick, delegate (FormLevel l) { Najti<Button>(l, "button1").PerformClick(); });
             Button kletka = Najti<Button>(f, "kletka_0");
             Point ugol = kletka.PointToScreen(new Point(kletka.Width, kletka.Height));
             Point mesto = Point.Empty;
-            Assert.True(Dialog<FormVstavit>(f, kletka, delegate (FormVstavit v)
+            Assert.True(Dialog<FormVstavit>(f, kletka.PerformClick, delegate (FormVstavit v)
             {
                 mesto = v.Location;
                 Klik(Najti<Label>(v, "label_5"));
             }));
             Assert.True(Math.Abs(mesto.X - ugol.X) <= 1 && Math.Abs(mesto.Y - ugol.Y) <= 1);
             Assert.Equal("5", kletka.Text);
-            Dialog<FormVstavit>(f, kletka, delegate (FormVstavit v) { Klik(Najti<Label>(v, "label_esc")); });
+            Dialog<FormVstavit>(f, kletka.PerformClick, delegate (FormVstavit v) { Klik(Najti<Label>(v, "label_esc")); });
             Assert.Equal("5", kletka.Text);
-            Dialog<FormVstavit>(f, kletka, delegate (FormVstavit v) { v.Close(); });
+            Dialog<FormVstavit>(f, kletka.PerformClick, delegate (FormVstavit v) { v.Close(); });
             Assert.Equal("5", kletka.Text);
-            Dialog<FormVstavit>(f, kletka, delegate (FormVstavit v) { Klik(Najti<Label>(v, "label_0")); });
+            Dialog<FormVstavit>(f, kletka.PerformClick, delegate (FormVstavit v) { Klik(Najti<Label>(v, "label_0")); });
             Assert.Equal("", kletka.Text);
             Button dano = Najti<Button>(f, "kletka_2");
-            Assert.False(Dialog<FormVstavit>(f, dano, delegate (FormVstavit v) { v.Close(); }));
+            Assert.False(Dialog<FormVstavit>(f, dano.PerformClick, delegate (FormVstavit v) { v.Close(); }));
             Assert.Equal("9", dano.Text);
             f.Close();
         }
@@ -147,23 +147,15 @@ namespace sydoky.Tests
             Assert.True(timer.Enabled);
             foreach (string kod in new string[] { "12345", null })
             {
-                bool otkryt = false;
-                f.BeginInvoke(new MethodInvoker(delegate
+                Assert.True(Dialog<FormKod>(f, delegate { tick.Invoke(f, new object[] { timer, EventArgs.Empty }); }, delegate (FormKod d)
                 {
-                    foreach (Form d in Application.OpenForms)
-                        if (d is FormKod)
-                        {
-                            otkryt = true;
-                            if (kod == null) d.Close();
-                            else
-                            {
-                                Najti<TextBox>(d, "tb").Text = kod;
-                                Najti<Button>(d, "b_kod").PerformClick();
-                            }
-                        }
+                    if (kod == null) d.Close();
+                    else
+                    {
+                        Najti<TextBox>(d, "tb").Text = kod;
+                        Najti<Button>(d, "b_kod").PerformClick();
+                    }
                 }));
-                tick.Invoke(f, new object[] { timer, EventArgs.Empty });
-                Assert.True(otkryt);
                 Assert.True(timer.Enabled);
             }
             f.Close();
