@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
-using sydoky;
 using Xunit;
 
 namespace sydoky.Tests
@@ -31,9 +30,12 @@ namespace sydoky.Tests
             return otkryt_bylo;
         }
 
-        static void Klik(Control c)
+        /// <summary>
+        /// Raises an event as the mouse would: metod is OnClick, OnMouseEnter or OnMouseLeave.
+        /// </summary>
+        static void Mysh(Control c, string metod)
         {
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
+            typeof(Control).GetMethod(metod, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
         }
 
         static string Pole(Form1 f)
@@ -71,9 +73,9 @@ namespace sydoky.Tests
             {
                 Button knopka = Najti<Button>(f, imja);
                 Color prostoj = ((Bitmap)knopka.BackgroundImage).GetPixel(0, 0);
-                typeof(Control).GetMethod("OnMouseEnter", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(knopka, new object[] { EventArgs.Empty });
+                Mysh(knopka, "OnMouseEnter");
                 Assert.NotEqual(prostoj, ((Bitmap)knopka.BackgroundImage).GetPixel(0, 0));
-                typeof(Control).GetMethod("OnMouseLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(knopka, new object[] { EventArgs.Empty });
+                Mysh(knopka, "OnMouseLeave");
                 Assert.Equal(prostoj, ((Bitmap)knopka.BackgroundImage).GetPixel(0, 0));
             }
             f.Close();
@@ -122,15 +124,15 @@ namespace sydoky.Tests
             Assert.True(Dialog<FormVstavit>(f, kletka.PerformClick, delegate (FormVstavit v)
             {
                 mesto = v.Location;
-                Klik(Najti<Label>(v, "label_5"));
+                Mysh(Najti<Label>(v, "label_5"), "OnClick");
             }));
             Assert.True(Math.Abs(mesto.X - ugol.X) <= 1 && Math.Abs(mesto.Y - ugol.Y) <= 1);
             Assert.Equal("5", kletka.Text);
-            Dialog<FormVstavit>(f, kletka.PerformClick, delegate (FormVstavit v) { Klik(Najti<Label>(v, "label_esc")); });
+            Dialog<FormVstavit>(f, kletka.PerformClick, delegate (FormVstavit v) { Mysh(Najti<Label>(v, "label_esc"), "OnClick"); });
             Assert.Equal("5", kletka.Text);
             Dialog<FormVstavit>(f, kletka.PerformClick, delegate (FormVstavit v) { v.Close(); });
             Assert.Equal("5", kletka.Text);
-            Dialog<FormVstavit>(f, kletka.PerformClick, delegate (FormVstavit v) { Klik(Najti<Label>(v, "label_0")); });
+            Dialog<FormVstavit>(f, kletka.PerformClick, delegate (FormVstavit v) { Mysh(Najti<Label>(v, "label_0"), "OnClick"); });
             Assert.Equal("", kletka.Text);
             Button dano = Najti<Button>(f, "kletka_2");
             Assert.False(Dialog<FormVstavit>(f, dano.PerformClick, delegate (FormVstavit v) { v.Close(); }));
