@@ -38,7 +38,7 @@ namespace sydoky
             this.Panel_l = new System.Windows.Forms.TableLayoutPanel();
             this.label_ln = new System.Windows.Forms.Label();
             this.trackBar_l = new System.Windows.Forms.TrackBar();
-            this.label_l0 = new System.Windows.Forms.Label();
+            this.label_l1 = new System.Windows.Forms.Label();
             this.label_l10 = new System.Windows.Forms.Label();
             this.Panel_vibor = new System.Windows.Forms.TableLayoutPanel();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
@@ -338,7 +338,7 @@ namespace sydoky
             this.Panel_l.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 33.33333F));
             this.Panel_l.Controls.Add(this.label_ln, 1, 0);
             this.Panel_l.Controls.Add(this.trackBar_l, 1, 1);
-            this.Panel_l.Controls.Add(this.label_l0, 0, 2);
+            this.Panel_l.Controls.Add(this.label_l1, 0, 2);
             this.Panel_l.Controls.Add(this.label_l10, 2, 2);
             this.Panel_l.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Panel_l.Location = new System.Drawing.Point(176, 4);
@@ -372,17 +372,17 @@ namespace sydoky
             this.trackBar_l.Value = 1;
             this.trackBar_l.ValueChanged += new System.EventHandler(this.trackBar_l_ValueChanged);
             // 
-            // label_l0
+            // label_l1
             // 
-            this.label_l0.AutoSize = true;
-            this.label_l0.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.label_l0.Font = new System.Drawing.Font("Microsoft Sans Serif", 27.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.label_l0.Location = new System.Drawing.Point(3, 112);
-            this.label_l0.Name = "label_l0";
-            this.label_l0.Size = new System.Drawing.Size(126, 58);
-            this.label_l0.TabIndex = 5;
-            this.label_l0.Text = "1";
-            this.label_l0.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label_l1.AutoSize = true;
+            this.label_l1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.label_l1.Font = new System.Drawing.Font("Microsoft Sans Serif", 27.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.label_l1.Location = new System.Drawing.Point(3, 112);
+            this.label_l1.Name = "label_l1";
+            this.label_l1.Size = new System.Drawing.Size(126, 58);
+            this.label_l1.TabIndex = 5;
+            this.label_l1.Text = "1";
+            this.label_l1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // label_l10
             // 
@@ -531,7 +531,7 @@ namespace sydoky
         private System.Windows.Forms.TableLayoutPanel Panel_l;
         private System.Windows.Forms.Label label_ln;
         private System.Windows.Forms.TrackBar trackBar_l;
-        private System.Windows.Forms.Label label_l0;
+        private System.Windows.Forms.Label label_l1;
         private System.Windows.Forms.Label label_l10;
         private System.Windows.Forms.TableLayoutPanel Panel_vibor;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
